@@ -1,0 +1,3 @@
+namespace Assets.modules.legal_gates {
+  public class ConsentAndAgeGate { }
+}

@@ -1,0 +1,3 @@
+namespace com.beltelor.LORVARELGame.Analytics {
+  public class LORVARELAnalytics { }
+}

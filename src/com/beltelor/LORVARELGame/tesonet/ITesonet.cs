@@ -1,0 +1,5 @@
+namespace com.beltelor.LORVARELGame.tesonet {
+  public interface ITesonet {
+    void init(string clientId);
+  }
+}
